@@ -1,0 +1,5 @@
+namespace Selretec.AppLibraries.UserManagement.Model {
+	public enum CrudType {
+        Create, Read, Update, Delete
+    }
+}
