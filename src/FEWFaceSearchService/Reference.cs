@@ -520,6 +520,153 @@ namespace Selretec.AppLibraries.FEWFaceSearchService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BloodType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class BloodType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EyeColor", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class EyeColor : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BodyShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class BodyShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CaseStatus", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class CaseStatus : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CaseType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class CaseType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChinShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class ChinShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class DataType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EarShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class EarShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FaceShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class FaceShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ForeHeadShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class ForeHeadShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HairColor", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class HairColor : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HairType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class HairType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HeadShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class HeadShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LipShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class LipShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MatchingType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class MatchingType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Nationality", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class Nationality : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NoseShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class NoseShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Province", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class Province : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QualityScoreType", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class QualityScoreType : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Religion", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class Religion : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TeethShape", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
+    [System.SerializableAttribute()]
+    public partial class TeethShape : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SkinColor", Namespace="http://schemas.datacontract.org/2004/07/Selretec.CMS.Data.Entities")]
     [System.SerializableAttribute()]
     public partial class SkinColor : Selretec.AppLibraries.FEWFaceSearchService.LookupBase {
