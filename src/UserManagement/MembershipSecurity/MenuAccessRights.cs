@@ -9,6 +9,9 @@ namespace Selretec.AppLibraries.UserManagement.MembershipSecurity {
 		}
 		public List<string> GetMenusForUser(List<string> features, List<string> allMenus) {
 			List<string> menus = new List<string>();
+			foreach (string menu in allMenus)
+				if (features.Contains(menu.ToUpper()))
+					menus.Add(menu);
 			return menus;
 		}
 		#endregion
