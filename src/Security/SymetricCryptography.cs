@@ -84,7 +84,7 @@ namespace Selretec.AppLibraries.Security {
 		#endregion
 		public string Encrypt(string source) {
 			Rfc2898DeriveBytes rgb = null;
-			byte[] bytes = Encoding.ASCII.GetBytes(source);
+			byte[] bytes = Encoding.UTF8.GetBytes(source);
 			if (key != null && salt != null) {
 				rgb = new Rfc2898DeriveBytes(key, Encoding.ASCII.GetBytes(salt));
 			}
@@ -122,7 +122,7 @@ namespace Selretec.AppLibraries.Security {
 			CryptoStream stream2 = new CryptoStream(memoryStream, symetricCryptoService.CreateDecryptor(), CryptoStreamMode.Write);
 			stream2.Write(buffer, 0, buffer.Length);
 			stream2.Close();
-			string str = Encoding.ASCII.GetString(memoryStream.ToArray());
+			string str = Encoding.UTF8.GetString(memoryStream.ToArray());
 			memoryStream.Close();
 			return str;
 		}
