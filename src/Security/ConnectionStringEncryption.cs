@@ -11,8 +11,7 @@ namespace Selretec.AppLibraries.Security
                 SymmetricCryptography crypto = new SymmetricCryptography(SymmetricProvider.DES);
                 crypto.Key = "YOUR_KEY_HERE";
                 crypto.Salt = "YOUR_SALT_HERE";
-                String encryptedResult = crypto.Encrypt(connectionString);
-                return encryptedResult;
+                return crypto.Encrypt(connectionString);
             }
             catch (Exception)
             {
@@ -27,8 +26,7 @@ namespace Selretec.AppLibraries.Security
                 SymmetricCryptography crypto = new SymmetricCryptography(SymmetricProvider.DES);
                 crypto.Key = "YOUR_KEY_HERE";
                 crypto.Salt = "YOUR_SALT_HERE";
-                String encryptedResult = crypto.Decrypt(connectionString);
-                return encryptedResult;
+                return crypto.Decrypt(connectionString);
             }
             catch (Exception)
             {
