@@ -83,21 +83,21 @@ namespace Selretec.AppLibraries.Security {
 		} 
 		#endregion
 		public string Encrypt(string source) {
-			Rfc2898DeriveBytes rgb = null;
+			Rfc2898DeriveBytes deriveBytes = null;
 			byte[] bytes = Encoding.UTF8.GetBytes(source);
 			if (key != null && salt != null) {
-				rgb = new Rfc2898DeriveBytes(key, Encoding.ASCII.GetBytes(salt));
+				deriveBytes = new Rfc2898DeriveBytes(key, Encoding.ASCII.GetBytes(salt));
 			}
 			else {
 				throw new Exception("'Key' or 'Salt' Property is null");
 			}
 
-			symetricCryptoService.Key = rgb.GetBytes(symetricCryptoService.KeySize / 8);
-			symetricCryptoService.IV = rgb.GetBytes(symetricCryptoService.BlockSize / 8);
+			symetricCryptoService.Key = deriveBytes.GetBytes(symetricCryptoService.KeySize / 8);
+			symetricCryptoService.IV = deriveBytes.GetBytes(symetricCryptoService.BlockSize / 8);
 			MemoryStream memoryStream = new MemoryStream();
-			CryptoStream stream2 = new CryptoStream(memoryStream, symetricCryptoService.CreateEncryptor(), CryptoStreamMode.Write);
-			stream2.Write(bytes, 0, bytes.Length);
-			stream2.Close();
+			CryptoStream cryptoStream = new CryptoStream(memoryStream, symetricCryptoService.CreateEncryptor(), CryptoStreamMode.Write);
+			cryptoStream.Write(bytes, 0, bytes.Length);
+			cryptoStream.Close();
 			string str = Convert.ToBase64String(memoryStream.ToArray());
 			memoryStream.Close();
 			return str;
@@ -107,21 +107,21 @@ namespace Selretec.AppLibraries.Security {
 
 
 		public string Decrypt(string source) {
-			Rfc2898DeriveBytes rgb = null;
+			Rfc2898DeriveBytes deriveBytes = null;
 			byte[] buffer = Convert.FromBase64String(source);
 			if (key != null && salt != null) {
-				rgb = new Rfc2898DeriveBytes(key, Encoding.ASCII.GetBytes(salt));
+				deriveBytes = new Rfc2898DeriveBytes(key, Encoding.ASCII.GetBytes(salt));
 			}
 			else {
 				throw new Exception("'Key' or 'Salt' Property is null");
 			}
 
-			symetricCryptoService.Key = rgb.GetBytes(symetricCryptoService.KeySize / 8);
-			symetricCryptoService.IV = rgb.GetBytes(symetricCryptoService.BlockSize / 8);
+			symetricCryptoService.Key = deriveBytes.GetBytes(symetricCryptoService.KeySize / 8);
+			symetricCryptoService.IV = deriveBytes.GetBytes(symetricCryptoService.BlockSize / 8);
 			MemoryStream memoryStream = new MemoryStream();
-			CryptoStream stream2 = new CryptoStream(memoryStream, symetricCryptoService.CreateDecryptor(), CryptoStreamMode.Write);
-			stream2.Write(buffer, 0, buffer.Length);
-			stream2.Close();
+			CryptoStream cryptoStream = new CryptoStream(memoryStream, symetricCryptoService.CreateDecryptor(), CryptoStreamMode.Write);
+			cryptoStream.Write(buffer, 0, buffer.Length);
+			cryptoStream.Close();
 			string str = Encoding.UTF8.GetString(memoryStream.ToArray());
 			memoryStream.Close();
 			return str;
