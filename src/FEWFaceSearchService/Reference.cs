@@ -66,8 +66,6 @@ namespace Selretec.AppLibraries.FEWFaceSearchService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Selretec.AppLibraries.FEWFaceSearchService.Suspect[] SuspectsField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -312,35 +310,10 @@ namespace Selretec.AppLibraries.FEWFaceSearchService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-                PropertyChanged1 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((object.ReferenceEquals(PropertyChanged1, PropertyChanged2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-                PropertyChanged1 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((object.ReferenceEquals(PropertyChanged1, PropertyChanged2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -383,8 +356,6 @@ namespace Selretec.AppLibraries.FEWFaceSearchService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -395,35 +366,10 @@ namespace Selretec.AppLibraries.FEWFaceSearchService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-                PropertyChanged1 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((object.ReferenceEquals(PropertyChanged1, PropertyChanged2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-                PropertyChanged1 = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((object.ReferenceEquals(PropertyChanged1, PropertyChanged2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
